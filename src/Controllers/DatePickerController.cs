@@ -10,8 +10,8 @@ namespace WebApplication1.Controllers
         // GET: DatePicker
         public ActionResult Index()
         {
-            // The view receives a model whose date was never set.
             var model = new DatePickerSampleViewModel();
+            model.DirectDateModel = DateTime.Today;
             return View(model);
         }
     }
