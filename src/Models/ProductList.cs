@@ -12,12 +12,12 @@ namespace WebApplication1.Models
         {
             // Matches on ProductID only and updates the first match; an unknown ID changes
             // nothing.
-            foreach (Product f in ProductsList)
+            foreach (Product product in ProductsList)
             {
-                if (f.ProductID == prod.ProductID)
+                if (product.ProductID == prod.ProductID)
                 {
-                    f.Name = prod.Name;
-                    f.ProductNumber = prod.ProductNumber;
+                    product.Name = prod.Name;
+                    product.ProductNumber = prod.ProductNumber;
                     break;
                 }
             }
@@ -30,13 +30,13 @@ namespace WebApplication1.Models
 
         public void DeleteProduct(int ProductId)
         {
-            foreach (Product f in ProductsList)
+            foreach (Product product in ProductsList)
             {
-                if (f.ProductID == ProductId)
+                if (product.ProductID == ProductId)
                 {
                     // Leaving the loop right after Remove is required, since continuing to
                     // enumerate a modified List throws.
-                    ProductsList.Remove(f);
+                    ProductsList.Remove(product);
                     break;
                 }
             }
@@ -52,11 +52,11 @@ namespace WebApplication1.Models
             // Seeds fifty products with IDs 0 to 49; ID 7 gets "Name 7" and "Product Num 7".
             for (int i = 0; i < 50; i++)
             {
-                Product f = new Product();
-                f.ProductID = i;
-                f.Name = String.Format("Name {0}",i);
-                f.ProductNumber = String.Format("Product Num {0}", i);
-                this.ProductsList.Add(f);
+                Product product = new Product();
+                product.ProductID = i;
+                product.Name = String.Format("Name {0}",i);
+                product.ProductNumber = String.Format("Product Num {0}", i);
+                this.ProductsList.Add(product);
             }
         }
     }
